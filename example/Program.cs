@@ -1,5 +1,4 @@
 using System;
-using PstToMBox;
 
 namespace PstToMBox.Example
 {
